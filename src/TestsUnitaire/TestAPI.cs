@@ -24,7 +24,7 @@ namespace TestsUnitaire
             }
             catch (Exception ex)
             {
-                Assert.Fail(ex.ToString(), ex);
+                Assert.Fail(ex.ToString());
             }
         }       
         
@@ -43,7 +43,7 @@ namespace TestsUnitaire
             }
             catch (Exception ex)
             {
-                Assert.Fail(ex.ToString(), ex);
+                Assert.Fail(ex.ToString());
             }
         }
     }
